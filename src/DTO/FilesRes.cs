@@ -204,10 +204,10 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO
         /// <summary>Field number for the "fileSource" field.</summary>
         public const int FileSourceFieldNumber = 11;
         /// <summary>
-        /// The default is File. Because File is never written, a reader gets File back whenever
+        /// The default is Scanner. Because Scanner is never written, a reader gets Scanner back whenever
         /// field 11 is absent.
         /// </summary>
-        private global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource fileSource_ = global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.File;
+        private global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource fileSource_ = global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource FileSource {
             get { return fileSource_; }
@@ -302,7 +302,7 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO
             if (md5_ != null) hash ^= Md5.GetHashCode();
             if (forAnotherSystem_ != null) hash ^= ForAnotherSystem.GetHashCode();
             if (anotherSystemKey_ != null) hash ^= AnotherSystemKey.GetHashCode();
-            if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.File) hash ^= FileSource.GetHashCode();
+            if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner) hash ^= FileSource.GetHashCode();
             if (notes_ != null) hash ^= Notes.GetHashCode();
             if (isEnabled_ != null) hash ^= IsEnabled.GetHashCode();
             if (DocCode.Length != 0) hash ^= DocCode.GetHashCode();
@@ -364,7 +364,7 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO
                 _single_anotherSystemKey_codec.WriteTagAndValue(ref output, AnotherSystemKey);
             }
             // Tag 88 = 11 << 3 | 0, so the enum goes as a varint.
-            if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.File) {
+            if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner) {
                 output.WriteRawTag(88);
                 output.WriteEnum((int) FileSource);
             }
@@ -424,7 +424,7 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO
             if (anotherSystemKey_ != null) {
                 size += _single_anotherSystemKey_codec.CalculateSizeWithTag(AnotherSystemKey);
             }
-            if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.File) {
+            if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FileSource);
             }
             if (notes_ != null) {
@@ -499,8 +499,8 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO
                     AnotherSystemKey = other.AnotherSystemKey;
                 }
             }
-            // File counts as unset, so it never overwrites a source already set on this side.
-            if (other.FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.File) {
+            // Scanner counts as unset, so it never overwrites a source already set on this side.
+            if (other.FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner) {
                 FileSource = other.FileSource;
             }
             if (other.notes_ != null) {

@@ -202,7 +202,7 @@ public sealed partial class UpdateFilesReqDto : IMessage<UpdateFilesReqDto>
 
     /// <summary>Field number for the "FileSource" field.</summary>
     public const int FileSourceFieldNumber = 11;
-    private FileSource fileSource_ = global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.None;
+    private FileSource fileSource_ = global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner;
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public FileSource FileSource
@@ -297,7 +297,7 @@ public sealed partial class UpdateFilesReqDto : IMessage<UpdateFilesReqDto>
         if (md5_ != null) hash ^= Md5.GetHashCode();
         if (forAnotherSystem_ != null) hash ^= ForAnotherSystem.GetHashCode();
         if (anotherSystemKey_ != null) hash ^= AnotherSystemKey.GetHashCode();
-        if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.None) hash ^= FileSource.GetHashCode();
+        if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner) hash ^= FileSource.GetHashCode();
         if (notes_ != null) hash ^= Notes.GetHashCode();
         if (isEnabled_ != null) hash ^= IsEnabled.GetHashCode();
         if (_unknownFields != null)
@@ -366,7 +366,7 @@ public sealed partial class UpdateFilesReqDto : IMessage<UpdateFilesReqDto>
         {
             _single_anotherSystemKey_codec.WriteTagAndValue(ref output, AnotherSystemKey);
         }
-        if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.None)
+        if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner)
         {
             output.WriteRawTag(88);
             output.WriteEnum((int)FileSource);
@@ -430,7 +430,7 @@ public sealed partial class UpdateFilesReqDto : IMessage<UpdateFilesReqDto>
         {
             size += _single_anotherSystemKey_codec.CalculateSizeWithTag(AnotherSystemKey);
         }
-        if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.None)
+        if (FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner)
         {
             size += 1 + CodedOutputStream.ComputeEnumSize((int)FileSource);
         }
@@ -524,7 +524,7 @@ public sealed partial class UpdateFilesReqDto : IMessage<UpdateFilesReqDto>
                 AnotherSystemKey = other.AnotherSystemKey;
             }
         }
-        if (other.FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.None)
+        if (other.FileSource != global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner)
         {
             FileSource = other.FileSource;
         }
