@@ -1,0 +1,15 @@
+using Google.Protobuf.Collections;
+using Google.Protobuf.Reflection;
+
+namespace App.Grpc.Protobuf.Common.v1.DTO;
+
+/// <summary>The CommonLookupListResDtoMessage message of common-dtos.proto.</summary>
+public sealed partial class CommonLookupListResDtoMessage : DescriptorMessage<CommonLookupListResDtoMessage>
+{
+    public static MessageDescriptor Descriptor => CommonDtosReflection.Descriptor.MessageTypes[9];
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public MapField<string, string> Errors { get; } = new MapField<string, string>();
+    public CommonLookupListResDto Data { get; set; }
+}

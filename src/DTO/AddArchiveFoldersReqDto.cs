@@ -1,0 +1,24 @@
+using Google.Protobuf.Reflection;
+
+namespace App.Grpc.Protobuf.BraveNix.v1.DTO;
+
+/// <summary>The AddArchiveFoldersReqDto message of archivefolders-v1-dtos.proto.</summary>
+public sealed partial class AddArchiveFoldersReqDto : DescriptorMessage<AddArchiveFoldersReqDto>
+{
+    public static MessageDescriptor Descriptor => ArchivefoldersV1DtosReflection.Descriptor.MessageTypes[0];
+
+    public string ArchiveTypeId { get; set; }
+    public string FolderCode { get; set; } = "";
+    public string FolderName { get; set; } = "";
+    public string ParentId { get; set; }
+    public string DimensionId { get; set; }
+    public string DimensionItemId { get; set; }
+    public int Level { get; set; }
+    public string PhysicalPlaceId { get; set; }
+    public bool? IsExternalSource { get; set; }
+    public string ExternalSourceId { get; set; }
+    public string Reference { get; set; }
+    public bool? IsLocked { get; set; }
+    public string Notes { get; set; }
+    public bool? IsEnabled { get; set; }
+}

@@ -1,0 +1,15 @@
+using Google.Protobuf.Collections;
+using Google.Protobuf.Reflection;
+
+namespace App.Grpc.Protobuf.BraveNix.v1.DTO;
+
+/// <summary>The ArchiveTypeDynamicFieldPageResMessage message of archive-dynamicfield-v1-dtos.proto.</summary>
+public sealed partial class ArchiveTypeDynamicFieldPageResMessage : DescriptorMessage<ArchiveTypeDynamicFieldPageResMessage>
+{
+    public static MessageDescriptor Descriptor => ArchiveDynamicfieldV1DtosReflection.Descriptor.MessageTypes[7];
+
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public MapField<string, string> Errors { get; } = new MapField<string, string>();
+    public ArchiveTypeDynamicFieldPageRes Data { get; set; }
+}
