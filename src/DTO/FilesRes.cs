@@ -204,8 +204,8 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO
         /// <summary>Field number for the "fileSource" field.</summary>
         public const int FileSourceFieldNumber = 11;
         /// <summary>
-        /// The default is Scanner. Because Scanner is never written, a reader gets Scanner back whenever
-        /// field 11 is absent.
+        /// The default is Scanner. Because Scanner is never written, a reader gets Scanner back
+        /// whenever field 11 is absent.
         /// </summary>
         private global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource fileSource_ = global::App.Grpc.Protobuf.BraveNix.v1.DTO.FileSource.Scanner;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
