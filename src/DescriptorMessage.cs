@@ -45,8 +45,8 @@ public abstract class DescriptorMessage<T> : IMessage<T>, IBufferMessage, IEquat
 
     /// <summary>
     /// Merges as protoc's MergeFrom does. Only set fields go on the wire, and reading them follows
-    /// the same rules: a scalar overwrites, a wrapper replaces a null or with a non-default value,
-    /// a message merges into the one held, repeated fields and maps add.
+    /// the same rules: a scalar overwrites; a wrapper replaces a null value, or any value when it
+    /// is not the default; a message merges into the one held; repeated fields and maps add.
     /// </summary>
     public void MergeFrom(T other)
     {
