@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using App.Grpc.Protobuf.BraveNix.v1;
 using App.Grpc.Protobuf.BraveNix.v1.DTO;
@@ -61,6 +62,17 @@ public class ArchiveDynamicFieldClientTests : IAsyncLifetime
         Assert.NotNull(missing.Title);
         Assert.True(missing.Errors.ContainsKey("id"));
         Assert.Equal(new[] { "Amount" }, client.LookupGetAll(new CommonGetAllReqDto()).Data.Items.Select(item => item.Text));
+    }
+
+    [Fact]
+    public void TheExampleDeletesOnlyAFieldThatItSaved()
+    {
+        client.Save(new SaveArchiveTypeDynamicFieldReqDto { ArchiveTypeId = "invoices", DynamicFields = { new SaveArchiveTypeDynamicFieldReq { FieldHint = "Due date" } } });
+
+        var example = Assembly.Load("ArchiveDynamicFieldExample").EntryPoint;
+        Assert.Equal(0, example.Invoke(null, new object[] { new[] { server.Urls.Single() } }));
+
+        Assert.Equal(new[] { "Due date", "Amount" }, client.GetAll(new CommonGetAllReqDto()).Data.Items.Select(field => field.FieldHint));
     }
 
     [Fact]
