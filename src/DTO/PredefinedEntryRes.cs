@@ -82,7 +82,7 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO {
 
     ///<summary>Field number for the "predefined_type" field.</summary>
     public const int PredefinedTypeFieldNumber = 2;
-    private global::App.Grpc.Protobuf.BraveNix.v1.DTO.PredefinedTypeEnum predefinedType_ = 0;
+    private global::App.Grpc.Protobuf.BraveNix.v1.DTO.PredefinedTypeEnum predefinedType_ = global::App.Grpc.Protobuf.BraveNix.v1.DTO.PredefinedTypeEnum.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::App.Grpc.Protobuf.BraveNix.v1.DTO.PredefinedTypeEnum PredefinedType {
       get { return predefinedType_; }
@@ -250,7 +250,7 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO {
       // message hashes to 1.
       int hash = 1;
       if (Id.Length != 0) hash ^= Id.GetHashCode();
-      if (PredefinedType != 0) hash ^= PredefinedType.GetHashCode();
+      if (PredefinedType != global::App.Grpc.Protobuf.BraveNix.v1.DTO.PredefinedTypeEnum.None) hash ^= PredefinedType.GetHashCode();
       // Checks the backing field rather than the property so that null (absent) and an empty
       // string (present) are told apart.
       if (fixedValue_ != null) hash ^= FixedValue.GetHashCode();
@@ -287,7 +287,7 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO {
         output.WriteRawTag(10);
         output.WriteString(Id);
       }
-      if (PredefinedType != 0) {
+      if (PredefinedType != global::App.Grpc.Protobuf.BraveNix.v1.DTO.PredefinedTypeEnum.None) {
         // Field 2 varint gives tag 16.
         output.WriteRawTag(16);
         output.WriteEnum((int) PredefinedType);
@@ -338,7 +338,7 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO {
       if (Id.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
       }
-      if (PredefinedType != 0) {
+      if (PredefinedType != global::App.Grpc.Protobuf.BraveNix.v1.DTO.PredefinedTypeEnum.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PredefinedType);
       }
       if (fixedValue_ != null) {
@@ -390,9 +390,9 @@ namespace App.Grpc.Protobuf.BraveNix.v1.DTO {
       if (other.Id.Length != 0) {
         Id = other.Id;
       }
-      // PredefinedType 0 is the default enum value and is treated as unset, so it never
+      // None is the default enum value and is treated as unset, so it never
       // overwrites.
-      if (other.PredefinedType != 0) {
+      if (other.PredefinedType != global::App.Grpc.Protobuf.BraveNix.v1.DTO.PredefinedTypeEnum.None) {
         PredefinedType = other.PredefinedType;
       }
       if (other.fixedValue_ != null) {
