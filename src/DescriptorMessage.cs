@@ -154,7 +154,7 @@ public abstract class DescriptorMessage<T> : IMessage<T>, IBufferMessage, IEquat
             return true;
         }
         return Fields.All(field => SameValue(field.Accessor.GetValue(this), field.Accessor.GetValue(other)))
-            && object.Equals(_unknownFields, ((DescriptorMessage<T>)other)._unknownFields);
+            && object.Equals(_unknownFields, other._unknownFields);
     }
 
     public override int GetHashCode()
