@@ -2,7 +2,6 @@
 #region Designer generated code
 using Grpc.Core;
 using System;
-using System.Reflection;
 using System.Threading;
 
 namespace App.Grpc.Protobuf.BraveNix.v1{

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using Google.Protobuf;
 

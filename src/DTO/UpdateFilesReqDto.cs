@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
-using System.Text.Json.Serialization;
 using Google.Protobuf;
 
 namespace App.Grpc.Protobuf.BraveNix.v1.DTO;
