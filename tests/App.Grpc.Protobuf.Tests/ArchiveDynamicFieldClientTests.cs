@@ -10,7 +10,7 @@ using Xunit;
 
 namespace App.Grpc.Protobuf.Tests;
 
-/// <summary>The dynamic-field client job, against the stand-in service on a free loopback port.</summary>
+/// <summary>The dynamic-field client, against the stand-in service on a free loopback port.</summary>
 public class ArchiveDynamicFieldClientTests : IAsyncLifetime
 {
     private WebApplication server;

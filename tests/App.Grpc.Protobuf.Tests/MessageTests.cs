@@ -7,7 +7,7 @@ using Xunit;
 
 namespace App.Grpc.Protobuf.Tests;
 
-/// <summary>The DTO job, then the wire rules it rests on, checked against the first-commit classes.</summary>
+/// <summary>The DTO messages, then the wire rules they rest on, checked against the protoc-shaped classes.</summary>
 public class MessageTests
 {
     [Fact]
@@ -53,7 +53,7 @@ public class MessageTests
     }
 
     [Fact]
-    public void MergeRulesAgreeWithTheFirstCommitClasses()
+    public void MergeRulesAgreeWithTheProtocShapedClasses()
     {
         // (held, incoming) Notes, a wrapper: a present "" does not erase, null takes it, a value replaces.
         var cases = new[] { ("a", ""), (null, ""), ("a", "b"), ("a", null) };

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace App.Grpc.Protobuf.Tests;
 
-/// <summary>The API schema job: every holder loads, every service resolves, every bound class fits.</summary>
+/// <summary>The API schema: every holder loads, every service resolves, every bound class fits.</summary>
 public class SchemaTests
 {
     [Fact]
@@ -19,7 +19,7 @@ public class SchemaTests
             .Select(property => (FileDescriptor)property.GetValue(null))
             .ToList();
 
-        // 18 service schemas, 9 first-commit DTO schemas and the 11 they import.
+        // 18 service schemas and the 20 DTO schemas.
         Assert.Equal(38, holders.Count);
         Assert.All(holders, Assert.NotNull);
         var services = holders.SelectMany(file => file.Services).ToList();
