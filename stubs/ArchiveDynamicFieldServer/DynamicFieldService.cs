@@ -28,12 +28,11 @@ public class DynamicFieldService
 
     public static void BindService(ServiceBinderBase binder, DynamicFieldService service)
     {
-        var save = SaveArchiveTypeDynamicFieldReqDto.Parser;
         var byId = CommonActionByIdReqDto.Parser;
         var byIds = CommonActionByIdsReqDto.Parser;
         var all = CommonGetAllReqDto.Parser;
         var page = CommonGetPageReqDto.Parser;
-        binder.AddMethod(Unary("Save", save, ArchiveTypeDynamicFieldListResMessage.Parser), (request, context) => service.Save(request, context));
+        binder.AddMethod(Unary("Save", SaveArchiveTypeDynamicFieldReqDto.Parser, ArchiveTypeDynamicFieldListResMessage.Parser), (request, context) => service.Save(request, context));
         binder.AddMethod(Unary("Delete", byId, ArchiveTypeDynamicFieldResMessage.Parser), (request, context) => service.Delete(request, context));
         binder.AddMethod(Unary("GetById", byId, ArchiveTypeDynamicFieldResMessage.Parser), (request, context) => service.GetById(request, context));
         binder.AddMethod(Unary("GetAll", all, ArchiveTypeDynamicFieldListResMessage.Parser), (request, context) => service.GetAll(request, context));
