@@ -247,11 +247,11 @@ public abstract class DescriptorMessage<T> : IMessage<T>, IBufferMessage, IEquat
         _ => Convert.ToInt32(value) == 0,
     };
 
-    /// <summary>Doubles and floats compare bit for bit, as protoc's comparers do.</summary>
+    /// <summary>Doubles and floats compare bit for bit, through the comparers that protoc's classes use.</summary>
     private static bool SameValue(object a, object b) => (a, b) switch
     {
-        (double x, double y) => BitConverter.DoubleToInt64Bits(x) == BitConverter.DoubleToInt64Bits(y),
-        (float x, float y) => BitConverter.SingleToInt32Bits(x) == BitConverter.SingleToInt32Bits(y),
+        (double x, double y) => ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(x, y),
+        (float x, float y) => ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(x, y),
         _ => object.Equals(a, b),
     };
 }
